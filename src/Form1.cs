@@ -15,7 +15,7 @@ namespace LorvoBex
             Load += Form1_Load;
             FormClosed += Form1_FormClosed;
             client = new WebClient();
-            versionFileContent = client.DownloadString("https://updates.example/ToolVersion.txt");
+            versionFileContent = client.DownloadString(My.MySettingsProperty.Settings.VersionFileUrl);
             lines = versionFileContent.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
             latestVersion = lines[0];
             downloadLink = lines[1];
