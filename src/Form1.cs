@@ -15,10 +15,16 @@ namespace LorvoBex
             Load += Form1_Load;
             FormClosed += Form1_FormClosed;
             client = new WebClient();
-            versionFileContent = client.DownloadString(My.MySettingsProperty.Settings.VersionFileUrl);
-            lines = versionFileContent.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
-            latestVersion = lines[0];
-            downloadLink = lines[1];
+            try
+            {
+                versionFileContent = client.DownloadString(My.MySettingsProperty.Settings.VersionFileUrl);
+                lines = versionFileContent.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
+                latestVersion = lines[0];
+                downloadLink = lines[1];
+            }
+            catch (WebException)
+            {
+            }
             currentVersion = "1.0.0";
             InitializeComponent();
         }
@@ -58,7 +64,12 @@ namespace LorvoBex
         private void Button1_Click(object sender, EventArgs e)
         {
             Label1.Text = "Check for update";
-            if (string.CompareOrdinal(latestVersion, currentVersion) > 0)
+            if (latestVersion == null)
+            {
+                Label1.Text = "Check for update failed";
+                return;
+            }
+            if (new Version(latestVersion) > new Version(currentVersion))
             {
                 Form2.LatestVersion = latestVersion;
                 Form2.DownloadLink = downloadLink;

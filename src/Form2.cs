@@ -66,6 +66,13 @@ namespace LorvoBex
 
         private void Client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                File.Delete(Application.ExecutablePath);
+                File.Move(Path.ChangeExtension(Application.ExecutablePath, ".pak"), Application.ExecutablePath);
+                Label1.Text = "Download failed!";
+                return;
+            }
             Label1.Text = "Download Complete!";
             System.Diagnostics.Process.Start(Application.ExecutablePath);
             Application.Exit();

@@ -18,7 +18,8 @@ press() { wmctrl -a "$1"; within focused "$1" && shift && xdotool key "$@"; }
 running() { pgrep -f "$work/app/LorvoBex.exe" >/dev/null; }
 ended() { ! kill -0 "$1" 2>/dev/null; }
 
-# start NAME VERSION: a copy of the build, a stand-in offering VERSION, and the program started
+# start NAME VERSION: a copy of the build, a stand-in offering VERSION (stopped when it
+# is empty, so the update server can't be reached), and the program started
 start() {
     test=$1 ok=1 work=$(mktemp -d)
     mkdir "$work/app" "$work/new"
@@ -29,6 +30,7 @@ start() {
     server=$!
     sed -i "s|<value>.*</value>|<value>http://127.0.0.1:$port/ToolVersion.txt</value>|" "$work/app/LorvoBex.exe.config"
     within bash -c "exec 3<> /dev/tcp/127.0.0.1/$port" 2> /dev/null
+    [ -n "$2" ] || { kill "$server"; within ended "$server"; }
     touch "$work/app/old.pak" "$work/app/older.pak"
     mono "$work/app/LorvoBex.exe" > "$work/app.log" 2>&1 &
     app=$!
@@ -37,7 +39,7 @@ start() {
 
 finish() {
     pkill -f "$work/app/LorvoBex.exe"
-    kill "$server"
+    kill "$server" 2> /dev/null
     within ended "$server"
     within eval '! running'
     if [ $ok = 1 ]; then passed=$((passed + 1)); else failed=$((failed + 1)); fi
@@ -47,6 +49,12 @@ finish() {
 start "start" 1.0.0
 grep -q '"GET /ToolVersion.txt ' "$work/server.log" || fail "version file not fetched"
 ! compgen -G "$work/app/*.pak" > /dev/null || fail "leftover .pak files not deleted"
+finish
+
+start "server unreachable" ""
+press Form1 Tab Return
+sleep 1
+shown Form1 && hidden Form2 && hidden Form3 || fail "Form1 not kept when the check failed"
 finish
 
 start "up to date" 1.0.0
@@ -67,6 +75,15 @@ within ended "$app" || fail "old process did not exit"
 within running && within shown Form1 || fail "new process not started"
 within eval '[ ! -e "$work/app/LorvoBex.pak" ]' || fail "LorvoBex.pak not deleted"
 grep -q '"GET /LorvoBex.exe ' "$work/server.log" || fail "build not downloaded"
+finish
+
+start "download fails" 1.0.1
+rm "$work/srv/LorvoBex.exe"
+press Form1 Tab Return
+within shown Form2 && press Form2 Return
+within grep -q '"GET /LorvoBex.exe .* 404' "$work/server.log" || fail "build not asked for"
+within cmp -s "$build/LorvoBex.exe" "$work/app/LorvoBex.exe" || fail "exe not put back"
+[ ! -e "$work/app/LorvoBex.pak" ] && ! ended "$app" && shown Form2 || fail "Form2 not kept"
 finish
 
 kill $wm
