@@ -74,7 +74,7 @@ namespace LorvoBex
                 return;
             }
             Label1.Text = "Download Complete!";
-            System.Diagnostics.Process.Start(Application.ExecutablePath);
+            Process.Start(Application.ExecutablePath);
             Application.Exit();
         }
 
