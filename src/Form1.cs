@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -55,7 +54,6 @@ namespace LorvoBex
             DeletePakFileIfExists();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void Form1_FormClosed(object sender, FormClosedEventArgs e)
         {
             ProjectData.EndApp();

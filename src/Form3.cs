@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -34,7 +33,6 @@ namespace LorvoBex
             DeletePakFileIfExists();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void Form3_FormClosed(object sender, FormClosedEventArgs e)
         {
             ProjectData.EndApp();
